@@ -96,7 +96,7 @@ namespace DaldeLix
             MessageBox.Show("تغییرات ذخیره شد");
         }
 
-        private void BtnPrinter_Click(object sender, EventArgs e)
+        private void BtnSelectPrinter_Click(object sender, EventArgs e)
         {
             // PrinterName is only refreshed here, so the settings button always uses the last
             // saved printer, not the current combo choice.
@@ -255,7 +255,7 @@ namespace DaldeLix
             BtnSelectPrinter.TabIndex = 11;
             BtnSelectPrinter.Text = "انتخاب";
             BtnSelectPrinter.ThemeName = "ControlDefault";
-            BtnSelectPrinter.Click += new EventHandler(BtnPrinter_Click);
+            BtnSelectPrinter.Click += new EventHandler(BtnSelectPrinter_Click);
             // 
             // txtPrinterName
             // 
